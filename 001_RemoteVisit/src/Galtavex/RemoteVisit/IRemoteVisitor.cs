@@ -1,0 +1,9 @@
+using System;
+
+namespace Galtavex.RemoteVisit
+{
+	public interface IRemoteVisitor : IDisposable
+	{
+		byte[] VisitorCall(string flagName, params byte[] paramBytes);
+	}
+}

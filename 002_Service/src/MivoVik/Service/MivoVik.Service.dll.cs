@@ -1,0 +1,211 @@
+using System;
+using System.Data;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using MivoVik.Common;
+using MivoVik.RequestEntity;
+using MivoVik.ManageCenter;
+using MivoVik.ResponseEntity;
+using MivoVik.Cite.HouseMarket.Service;
+using MivoVik.Cite.MyHouse.Service;
+using Galtavex.RemoteVisit;
+using System.Xml.Serialization;
+
+namespace MivoVik.Service
+{
+    public sealed class ClientUser
+    {
+        static ClientUser()
+        {
+            MivoVikSiteStart.Startup();
+        }
+
+    }
+
+    public sealed class WebSite
+    {
+        static WebSite()
+        {
+            MivoVikSiteStart.Startup();
+        }
+    }
+
+    public sealed class ShareHouseInfo
+    {
+        static ShareHouseInfo()
+        {
+            MivoVikSiteStart.Startup();
+        }
+
+        /// <summary>
+        /// Builds a signed request for the shared-listing search and returns one page as a
+        /// DataTable. Every failure returns null with tipMsg set, so callers must check for null
+        /// before reading the table. outTotalRow is 0 unless the server reports success.
+        /// </summary>
+        public DataTable SearchItemsInServer<T>(T QueryModel, PublishOperateType OperateType, out object outTotalRow, out string tipMsg)
+        {
+            outTotalRow = 0;
+            tipMsg = string.Empty;
+
+            string userName = UserManage.RetUserModel.uLoginName;
+            string shareKey = UserManage.RetUserModel.uTokenNo;
+            string cityNo = UserManage.RetUserModel.uCityNo;
+
+            BaseRequestModelEx bmodelEx = new BaseRequestModelEx();
+            bmodelEx.strLoginName = userName;
+            // The token is an MD5 of the login name, the user's token number and today's local
+            // date. It changes at local midnight, so a request built just before midnight can
+            // reach the server under the next day's token.
+            bmodelEx.strSendParamToken = DataValid.MD5(string.Format("=-={0}!@-@!{1}={2}~~"
+                                                         , userName
+                                                         , shareKey
+                                                         , DateTime.Now.ToString("yyyy-MM-dd")));
+            bmodelEx.strCityNo = cityNo;
+            bmodelEx.strOperateKey = UserManage.RetUserModel.strUserCityNoKey;
+
+            // The server expects exactly two parameters in this order: the request header, then
+            // the typed query entity.
+            ArrayList loadParams = new ArrayList(2);
+            // Each listing kind maps to its own query entity and iOperateType: housing is 0,
+            // office is 1, shop is 2. The server distinguishes the query by this number, so the
+            // pairing must stay in step with the entity type.
+            switch (OperateType)
+            {
+                case PublishOperateType.iHousingOperate:
+                    var HQuery = DataValid.ConvertEntity<QueryHousingMarketRequestEntity>(QueryModel);
+                    bmodelEx.iOperateType = 0;
+                    loadParams.Add(bmodelEx);
+                    loadParams.Add(HQuery);
+                    break;
+                case PublishOperateType.iOfficeOperate:
+                    var OQuery = DataValid.ConvertEntity<QueryOfficeMarketRequestEntity>(QueryModel);
+                    bmodelEx.iOperateType = 1;
+                    loadParams.Add(bmodelEx);
+                    loadParams.Add(OQuery);
+                    break;
+                case PublishOperateType.iShopOperate:
+                    var SQuery = DataValid.ConvertEntity<QueryShopMarketRequestEntity>(QueryModel);
+                    bmodelEx.iOperateType = 2;
+                    loadParams.Add(bmodelEx);
+                    loadParams.Add(SQuery);
+                    break;
+                // An unrecognised operate type returns before any remote call is made.
+                default:
+                    tipMsg = "操作指令不正确";
+                    return null;
+            }
+
+            try
+            {
+                BaseResponseEntity<ArrayList> tmpResult;
+                using (IRemoteVisitor iremote = new MivoVik_ShareHouseInfo(ServiceUrl.MarketServiceUrl))
+                {
+                    tmpResult = new RemoteVisitor(iremote, true).Visit<BaseResponseEntity<ArrayList>>("marketlist", loadParams);
+                }
+
+                // A null tip message is treated as a communication failure and reported with its
+                // own error code. A non-null message other than "1" is passed to the caller as the
+                // server's reason.
+                if (tmpResult.strTipMsg == null)
+                {
+                    tipMsg = string.Format("{0}", "与服务器通讯发生异常,错误代码:10024");
+                    return null;
+                }
+                else if (string.Compare(tmpResult.strTipMsg, "1", true) == 0)
+                {
+                    DataTable Resultdt = new DataTable();
+                    System.Collections.ArrayList objList = tmpResult.obj;
+                    //--返回总的记录数.
+                    outTotalRow = objList[0];
+                    // If the second element is not a DataTable, 'as' yields null, so a success
+                    // reply can still return null with an empty tipMsg.
+                    Resultdt = objList[1] as DataTable;
+                    return Resultdt;
+                }
+                else
+                {
+                    tipMsg = tmpResult.strTipMsg;
+                    return null;
+                }
+
+            }
+            catch (Exception innerEx)
+            {
+                FileCreate.WriteErrLog("远程通讯异常", innerEx);
+                tipMsg = innerEx.Message;
+                return null;
+            }
+        }
+    }
+
+    public sealed class MyHouseInfo
+    {
+        static MyHouseInfo()
+        {
+            MivoVikSiteStart.Startup();
+        }
+
+        /// <summary>
+        /// Submits one of the user's own listings and returns the server's text reply, or an error
+        /// text. This method never returns null and never throws to the caller; every outcome is a
+        /// string.
+        /// </summary>
+        public string MyHouseCommon<T>(T ucModel, int operateType)
+        {
+            string result = string.Empty;
+            string userName = UserManage.RetUserModel.uLoginName;
+            string shareKey = UserManage.RetUserModel.uTokenNo;
+
+            BaseRequestModelEx bmodelEx = new BaseRequestModelEx();
+            bmodelEx.strLoginName = userName;
+            bmodelEx.iOperateType = operateType;
+            // The suffix differs from the search token ("=-=" instead of "~~"), so the two
+            // services cannot share a token. The date part again rolls over at local midnight.
+            bmodelEx.strSendParamToken = DataValid.MD5(string.Format("=-={0}!@-@!{1}={2}=-="
+                                                         , userName
+                                                         , shareKey
+                                                         , DateTime.Now.ToString("yyyy-MM-dd")));
+            bmodelEx.strOperateKey = UserManage.RetUserModel.strUserCityNoKey;
+
+            ArrayList loadParams = new ArrayList(2);
+            // operateType is sent in the header and also selects the entity: 0 is housing, 1 is
+            // office, 2 is shop. Any other value returns an error text without contacting the
+            // server.
+            switch (operateType)
+            {
+                case 0:
+                    var model1 = DataValid.ConvertEntity<HousingCommonRequestModel>(ucModel);
+                    loadParams.Add(bmodelEx);
+                    loadParams.Add(model1);
+                    break;
+                case 1:
+                    var model2 = DataValid.ConvertEntity<OfficeCommonRequestModel>(ucModel);
+                    loadParams.Add(bmodelEx);
+                    loadParams.Add(model2);
+                    break;
+                case 2:
+                    var model3 = DataValid.ConvertEntity<ShopCommonRequestModel>(ucModel);
+                    loadParams.Add(bmodelEx);
+                    loadParams.Add(model3);
+                    break;
+                default:
+                    return string.Format("{0}", "操作指令不正确.");
+            }
+
+            try
+            {
+                using (IRemoteVisitor iremote = new MivoVik_MyHouseInfo(ServiceUrl.BorkerServiceUrl))
+                {
+                    result = new RemoteVisitor(iremote).Visit<string>("addcommon", loadParams);
+                }
+                // Formatting through "{0}" turns a null reply into an empty string.
+                return string.Format("{0}", result);
+            }
+            catch (Exception innerEx)
+            {
+                FileCreate.WriteErrLog("远程通讯异常", innerEx);
+                return string.Format("{0}", "操作发生异常,错误代码:10094");
+            }
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using MivoVik.Common;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace MivoVik.WebBrowser
+{
+    public partial class BrowserControl : UserControl
+    {
+
+        /// <summary>
+        /// Read-only, so callers can use the embedded browser but cannot replace it.
+        /// </summary>
+        public MivoVik.WebBrowserExtend.ExtendWebBrowser WebBrowser
+        {
+            get { return this.extendWebBrowser; }
+        }
+
+        private IContainer components;
+        private DevComponents.DotNetBar.PanelEx panelEx;
+        private MivoVik.WebBrowserExtend.ExtendWebBrowser extendWebBrowser;
+        public MivoVik.WebBrowser.BrowserControl.ChanageUrl chanage;
+
+        #region 事件
+
+        /// <summary>
+        /// Navigated and DocumentCompleted call the same routine, so it runs after each navigation
+        /// and again on each DocumentCompleted.
+        /// </summary>
+        private void webBrowser_Navigated(object sender, System.Windows.Forms.WebBrowserNavigatedEventArgs e)
+        {
+            this.Ol111O1OOl0OOO11();
+        }
+
+        private void webBrowser_DocumentCompleted(object sender, System.Windows.Forms.WebBrowserDocumentCompletedEventArgs e)
+        {
+            this.Ol111O1OOl0OOO11();
+        }
+
+        #endregion
+
+    }
+}

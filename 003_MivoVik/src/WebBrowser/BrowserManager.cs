@@ -1,0 +1,55 @@
+using System;
+using System.Runtime.InteropServices;
+using DevComponents.DotNetBar;
+using MivoVik.WebBrowserExtend;
+
+namespace MivoVik.WebBrowser
+{
+    public partial class BrowserManager
+    {
+        private readonly SuperTabControl _tabControl;
+
+        public ChanageUrl chanage;
+
+        /// <summary>
+        /// Same WinINet cookie call as in BrowserManagerEx. Cookies set here go into the store the
+        /// embedded browsers read.
+        /// </summary>
+        [DllImport("wininet.dll", CharSet = CharSet.Auto, SetLastError = true)]
+        public static extern bool InternetSetCookie(string lpszUrlName, string lpszCookieName, string lpszCookieData);
+
+        public event EventHandler<SuperTabStripTabItemCloseEventArgs> TabItemCloseChanged;
+
+        public event EventHandler<TextChangedEventArgs> StatusTextChanged;
+
+        /// <summary>
+        /// Each selected tab must be an ExtendWebBrowser, or the cast throws. The getter yields
+        /// null when no tab is selected.
+        /// </summary>
+        public ExtendWebBrowser ActiveBrowser
+        {
+            get
+            {
+                if (_tabControl.SelectedTab != null)
+                {
+                    var browserTab = (ExtendWebBrowser)_tabControl.SelectedTab;
+                    return browserTab;
+                }
+                return null;
+            }
+        }
+
+        public event EventHandler<CommandStateEventArgs> CommandStateChanged;
+
+        /// <summary>
+        /// Runs Startup once, before any static or instance member of BrowserManager is used.
+        /// </summary>
+        static BrowserManager()
+        {
+            MivoVikSiteStart.Startup();
+        }
+
+
+
+    }
+}

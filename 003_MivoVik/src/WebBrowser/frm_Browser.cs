@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+
+namespace MivoVik.WebBrowser
+{
+    /// <summary>
+    /// User control holding the tab strip and URL combo box, and exposing its BrowserManager.
+    /// </summary>
+    public class frm_Browser : UserControl
+    {
+        private readonly BrowserManager _windowManager;
+
+        private List<string> lstData = new List<string>();
+
+        private System.ComponentModel.IContainer components;
+        private PanelEx panelEx1;
+        private System.Windows.Forms.Panel panelTop;
+        private LabelX lblTitle;
+        private System.Windows.Forms.Panel panelClose;
+        private ButtonX btn_Close;
+        private System.Windows.Forms.Panel panelBrowser;
+        private SuperTabControl tabControl;
+        private ComboBoxEx cmbUrl;
+
+        public BrowserManager WindowManager
+        {
+            get { return _windowManager; }
+        }
+
+        /// <summary>
+        /// Runs Startup once, before the first use of this type.
+        /// </summary>
+        static frm_Browser()
+        {
+            MivoVikSiteStart.Startup();
+        }
+
+
+        /// <summary>
+        /// Empty handler, so clicking the close button does nothing.
+        /// </summary>
+        void btn_Close_Click(object sender, EventArgs e)
+        {
+
+        }
+
+   
+    }
+}

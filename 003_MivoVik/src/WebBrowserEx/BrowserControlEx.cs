@@ -1,0 +1,34 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace MivoVik.WebBrowserEx
+{
+    public class BrowserControlEx : UserControl
+    {
+        private MivoVik.WebBrowserExtend.ExtendWebBrowser extendWebBrowser;
+        private string siteId;
+        private bool isInitialized;
+        private IContainer components;
+        private DevComponents.DotNetBar.PanelEx panelEx;
+
+        #region 属性
+
+        /// <summary>
+        /// Exposes the embedded browser read-only.
+        /// </summary>
+        public MivoVik.WebBrowserExtend.ExtendWebBrowser WebBrowser
+        {
+            get { return this.extendWebBrowser; }
+        }
+
+        /// <summary>
+        /// Write-only. The site id can be set from outside but not read back.
+        /// </summary>
+        public string strSiteId
+        {
+            set { this.siteId = value; }
+        }
+
+        #endregion
+    }
+}

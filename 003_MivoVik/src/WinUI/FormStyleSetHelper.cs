@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Metro.ColorTables;
+
+namespace MivoVik.WinUI
+{
+    public class FormStyleSetHelper
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+using System.Drawing.Imaging;
+using MivoVik.Common;
+
+namespace MivoVik.WinUI.LoadingShow
+{
+    public class MyPerPixelAlphaForm : PerPixelAlphaForm
+    {
+        /// <summary>
+        /// The only addition to PerPixelAlphaForm is the one-time Startup call.
+        /// </summary>
+        static MyPerPixelAlphaForm()
+        {
+            MivoVikSiteStart.Startup();
+        }
+    }
+}

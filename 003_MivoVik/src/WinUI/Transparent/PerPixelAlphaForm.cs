@@ -1,0 +1,32 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Drawing.Imaging;
+ 
+namespace MivoVik.WinUI.Transparent
+{
+    public partial class PerPixelAlphaForm : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Uses full overall opacity. Callers that need less pass their own alpha to the overload.
+        /// </summary>
+        public void SetBitmap(System.Drawing.Bitmap bitmap)
+        {
+            // Byte.MaxValue = 255
+            this.SetBitmap(bitmap, System.Byte.MaxValue);
+        }
+
+        protected override System.Windows.Forms.CreateParams CreateParams
+        {
+            get
+            {
+                // Starts from the base parameters so the other window styles are kept, and ORs the
+                // layered bit in rather than assigning it.
+                System.Windows.Forms.CreateParams createParams = base.CreateParams;
+                createParams.ExStyle |=
+                    0x80000; //  This form has to have the WS_EX_LAYERED extended style
+                return createParams;
+            }
+        }
+    }
+}

@@ -1,0 +1,79 @@
+namespace MivoVik.WinUI
+{
+    using DevComponents.DotNetBar;
+    using DevComponents.DotNetBar.Controls;
+    using DevComponents.DotNetBar.Validator;
+    using MivoVik.Common;
+    using MivoVik.DelegateHandler;
+    using MivoVik.RequestEntity;
+    using MivoVik.ResponseEntity;
+    using MivoVik.Service;
+    using System.ComponentModel;
+    using System.Runtime.CompilerServices;
+    using System.Windows.Forms;
+
+    public class frm_BrokerShopCommon : Office2007Form
+    {
+        private IContainer components;
+        /// <summary>
+        /// The generic field names follow the designer's layout. Map each one to its purpose
+        /// through the designer file, not by its number.
+        /// </summary>
+        private TextBox textBox1;
+        private Highlighter highlighter;
+        private TextBox textBox2;
+        private ComboBoxEx comboBox1;
+        private Label label1;
+        private Label label2;
+        private Label label3;
+        private ComboBoxEx comboBox2;
+        private Label label4;
+        private ComboBoxEx comboBox3;
+        private ComboBoxEx comboBox4;
+        private Label label5;
+        private Label label6;
+        private Label label7;
+        private RadioButton radioButton1;
+        private RadioButton radioButton2;
+        private TextBox textBox3;
+        private TextBox textBox4;
+        private TextBox textBox5;
+        private TextBox textBox6;
+        private ButtonX btnSave;
+        private Label label8;
+        private TextBox textBox7;
+        private Label label9;
+        private PictureBox pictureBox1;
+        private PictureBox pictureBox2;
+        private PictureBox pictureBox3;
+        private Label label10;
+        private Label label11;
+        private Label label12;
+        private RadioButton radioButton3;
+        private Label label13;
+        private Label label14;
+        private TextBox textBox8;
+        private Label label15;
+        private Label label16;
+        private ComboBoxEx comboBox5;
+        private RichTextBox richTextBox;
+        private Label label17;
+        private NumericUpDown numericUpDown;
+        private LabelX labelX1;
+        private LabelX labelX2;
+        private CheckBoxX checkBox;
+        private Label label18;
+        private TextBox textBox9;
+        private Label label19;
+
+        /// <summary>
+        /// This runs once, before the first instance is created. If it throws, the
+        /// type-initialisation failure stops every later attempt to open this form in the process.
+        /// </summary>
+        static frm_BrokerShopCommon()
+        {
+            // Shared with the other screens. It must cope with being called once per loaded type.
+            MivoVikSiteStart.Startup();
+        }
+    }
+}
