@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Metro.ColorTables;
 
 namespace MivoVik.WinUI
 {

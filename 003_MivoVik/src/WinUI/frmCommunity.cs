@@ -4,20 +4,15 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Web;
 using System.Windows.Forms;
-using MivoVik.Config;
 using MivoVik.Common;
 using MivoVik.Service;
 using MivoVik.RequestEntity;
-using MivoVik.WaitHandler;
-using WinForm.LoadingPublish;
 using MivoVik.WinUI.LoadingShowEx;
 using WebBrowser = System.Windows.Forms.WebBrowser;
 using TextBox = System.Windows.Forms.TextBox;
 using DevComponents.DotNetBar;
-using MivoVik.DelegateHandler;
 using MivoVik.WinUI.LoadingShow;
 using MivoVik.WinUI.Properties;
-using ViewPage;
 using MivoVik.ManageCenter;
 using Message = System.Windows.Forms.Message;
 namespace MivoVik.WinUI
@@ -45,7 +40,7 @@ namespace MivoVik.WinUI
 
         private BackgroundWorker _publishComBgWorker;
         private Panel panel2;
-        private WebBrowser _publishComWB;
+        private System.Windows.Forms.WebBrowser _publishComWB;
 
     }
 }

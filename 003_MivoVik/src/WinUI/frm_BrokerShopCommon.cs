@@ -4,7 +4,6 @@ namespace MivoVik.WinUI
     using DevComponents.DotNetBar.Controls;
     using DevComponents.DotNetBar.Validator;
     using MivoVik.Common;
-    using MivoVik.DelegateHandler;
     using MivoVik.RequestEntity;
     using MivoVik.ResponseEntity;
     using MivoVik.Service;

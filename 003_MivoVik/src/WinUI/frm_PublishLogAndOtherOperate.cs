@@ -4,11 +4,9 @@ namespace MivoVik.WinUI
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
     using MivoVik.Common;
-    using MivoVik.DelegateHandler;
     using MivoVik.RequestEntity;
     using MivoVik.ResponseEntity;
     using MivoVik.Service;
-    using MivoVik.WaitHandler;
     using MivoVik.WinUI.OurControl;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;

@@ -71,19 +71,19 @@ namespace MivoVik.Service
             // pairing must stay in step with the entity type.
             switch (OperateType)
             {
-                case PublishOperateType.iHousingOperate:
+                case PublishOperateType.Housing:
                     var HQuery = DataValid.ConvertEntity<QueryHousingMarketRequestEntity>(QueryModel);
                     bmodelEx.iOperateType = 0;
                     loadParams.Add(bmodelEx);
                     loadParams.Add(HQuery);
                     break;
-                case PublishOperateType.iOfficeOperate:
+                case PublishOperateType.Office:
                     var OQuery = DataValid.ConvertEntity<QueryOfficeMarketRequestEntity>(QueryModel);
                     bmodelEx.iOperateType = 1;
                     loadParams.Add(bmodelEx);
                     loadParams.Add(OQuery);
                     break;
-                case PublishOperateType.iShopOperate:
+                case PublishOperateType.Shop:
                     var SQuery = DataValid.ConvertEntity<QueryShopMarketRequestEntity>(QueryModel);
                     bmodelEx.iOperateType = 2;
                     loadParams.Add(bmodelEx);

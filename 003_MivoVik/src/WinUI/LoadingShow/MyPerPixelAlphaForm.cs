@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing.Imaging;
 using MivoVik.Common;
+using MivoVik.WinUI.Transparent;
 
 namespace MivoVik.WinUI.LoadingShow
 {

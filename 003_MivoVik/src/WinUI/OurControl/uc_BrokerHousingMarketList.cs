@@ -3,11 +3,9 @@ namespace MivoVik.WinUI.OurControl
     using DevComponents.DotNetBar.Controls;
     using Pagerrrr;
     using MivoVik.Common;
-    using MivoVik.DelegateHandler;
     using MivoVik.RequestEntity;
     using MivoVik.ResponseEntity;
     using MivoVik.Service;
-    using MivoVik.WaitHandler;
     using MivoVik.WinUI;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;

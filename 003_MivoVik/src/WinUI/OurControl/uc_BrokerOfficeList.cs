@@ -4,7 +4,6 @@ namespace MivoVik.WinUI.OurControl
     using DevComponents.DotNetBar.Controls;
     using Pagerrrr;
     using MivoVik.Common;
-    using MivoVik.DelegateHandler;
     using MivoVik.RequestEntity;
     using MivoVik.ResponseEntity;
     using MivoVik.Service;

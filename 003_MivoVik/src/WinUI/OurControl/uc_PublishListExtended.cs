@@ -3,7 +3,6 @@ namespace MivoVik.WinUI.OurControl
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
     using MivoVik.Common;
-    using MivoVik.DelegateHandler;
     using MivoVik.RequestEntity;
     using MivoVik.ResponseEntity;
     using MivoVik.Service;
