@@ -5,7 +5,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 
 
-	public class MivoVikSiteStart
+	public partial class MivoVikSiteStart
 	{
         /// <summary>
         /// Guards against loading the runtime more than once. LoadRuntimes sets it before doing any

@@ -6,6 +6,15 @@ namespace MivoVik.WebBrowser
 {
     public partial class BrowserControl : UserControl
     {
+        /// <summary>
+        /// 网址改变时通知
+        /// </summary>
+        public delegate void ChanageUrl(string strUrl);
+
+        public BrowserControl()
+        {
+            InitializeComponent();
+        }
 
         /// <summary>
         /// Read-only, so callers can use the embedded browser but cannot replace it.
@@ -38,5 +47,19 @@ namespace MivoVik.WebBrowser
 
         #endregion
 
+        #region 方法
+
+        /// <summary>
+        /// 通过 chanage 报告浏览器当前的网址
+        /// </summary>
+        private void Ol111O1OOl0OOO11()
+        {
+            if (this.chanage != null)
+            {
+                this.chanage(this.extendWebBrowser.Url == null ? string.Empty : this.extendWebBrowser.Url.ToString());
+            }
+        }
+
+        #endregion
     }
 }

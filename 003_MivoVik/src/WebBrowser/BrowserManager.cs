@@ -1,7 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using MivoVik.WebBrowserExtend;
+using ChanageUrl = MivoVik.WebBrowser.BrowserControl.ChanageUrl;
 
 namespace MivoVik.WebBrowser
 {
@@ -48,6 +50,34 @@ namespace MivoVik.WebBrowser
         {
             MivoVikSiteStart.Startup();
         }
+
+        #region 构造函数
+        public BrowserManager(SuperTabControl tabControl)
+        {
+            this._tabControl = tabControl;
+        }
+
+        #endregion
+
+        #region 方法
+
+        /// <summary>
+        /// 新建标签页打开网址
+        /// </summary>
+        public ExtendWebBrowser Open(string strUrl)
+        {
+            ExtendWebBrowser browser = new ExtendWebBrowser();
+            browser.Dock = DockStyle.Fill;
+            SuperTabItem tabItem = new SuperTabItem();
+            tabItem.Text = strUrl;
+            tabItem.Controls.Add(browser);
+            this._tabControl.TabPages.Add(tabItem);
+            this._tabControl.SelectTab(tabItem);
+            browser.Navigate(strUrl);
+            return browser;
+        }
+
+        #endregion
 
 
 

@@ -9,7 +9,7 @@ namespace MivoVik.WebBrowser
     /// <summary>
     /// User control holding the tab strip and URL combo box, and exposing its BrowserManager.
     /// </summary>
-    public class frm_Browser : UserControl
+    public partial class frm_Browser : UserControl
     {
         private readonly BrowserManager _windowManager;
 
@@ -24,6 +24,12 @@ namespace MivoVik.WebBrowser
         private System.Windows.Forms.Panel panelBrowser;
         private SuperTabControl tabControl;
         private ComboBoxEx cmbUrl;
+
+        public frm_Browser()
+        {
+            InitializeComponent();
+            this._windowManager = new BrowserManager(this.tabControl);
+        }
 
         public BrowserManager WindowManager
         {

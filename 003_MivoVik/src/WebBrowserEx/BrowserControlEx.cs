@@ -3,13 +3,18 @@ using System.Windows.Forms;
 
 namespace MivoVik.WebBrowserEx
 {
-    public class BrowserControlEx : UserControl
+    public partial class BrowserControlEx : UserControl
     {
         private MivoVik.WebBrowserExtend.ExtendWebBrowser extendWebBrowser;
         private string siteId;
         private bool isInitialized;
         private IContainer components;
         private DevComponents.DotNetBar.PanelEx panelEx;
+
+        public BrowserControlEx()
+        {
+            InitializeComponent();
+        }
 
         #region 属性
 

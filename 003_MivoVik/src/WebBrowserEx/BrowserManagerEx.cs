@@ -84,6 +84,51 @@ namespace MivoVik.WebBrowserEx
             MivoVikSiteStart.Startup();
         }
 
+        #region 构造函数
+        public BrowserManagerEx(SuperTabControl tabControl)
+        {
+            this._tabControl = tabControl;
+            this._tabControl.SelectedTabChanged += this.Tab_SelectedTabChanged;
+        }
+
+        #endregion
+
+        #region 方法
+
+        /// <summary>
+        /// 新建标签页打开网址
+        /// </summary>
+        public ExtendWebBrowser Open(string strUrl)
+        {
+            ExtendWebBrowser browser = new ExtendWebBrowser();
+            browser.Dock = DockStyle.Fill;
+            browser.Navigated += this.Web_Navigated;
+            browser.DocumentCompleted += this.Web_DocumentCompleted;
+            browser.CanGoBackChanged += this.Web_CanGoBackChanged;
+            browser.CanGoForwardChanged += this.Web_CanGoForwardChanged;
+            SuperTabItem tabItem = new SuperTabItem();
+            tabItem.Text = strUrl;
+            tabItem.Controls.Add(browser);
+            this._tabControl.TabPages.Add(tabItem);
+            this._tabControl.SelectTab(tabItem);
+            browser.Navigate(strUrl);
+            return browser;
+        }
+
+        /// <summary>
+        /// 按当前标签页的浏览器通知后退/前进状态
+        /// </summary>
+        private void UpdateNavigationState()
+        {
+            ExtendWebBrowser browser = this.ActiveBrowser;
+            if (this.CommandStateChanged != null)
+            {
+                this.CommandStateChanged(this, new CommandStateEventArgs(browser != null && browser.CanGoBack, browser != null && browser.CanGoForward));
+            }
+        }
+
+        #endregion
+
 
 
     }

@@ -81,9 +81,10 @@ namespace MivoVik.WinUI
             if (File.Exists(filePath))
             {
                 XmlDocument doc = new XmlDocument();
-                // With no resolver, Load fetches no external DTDs or entities named in the file.
+                // With no resolver, LoadXml fetches no external DTDs or entities named in the file.
+                // 按文件读入: Load 把路径当作地址, Mono 下会把反斜杠换成目录分隔符
                 doc.XmlResolver = null;
-                doc.Load(filePath);
+                doc.LoadXml(File.ReadAllText(filePath));
                 // This expects a requestinfo root with checkcode and checkcodefilename children. A
                 // missing node throws here, before SaveAccountData runs.
                 XmlNode node = doc.SelectSingleNode(@"/requestinfo");
@@ -128,6 +129,7 @@ namespace MivoVik.WinUI
                     // This throws FormatException on data that is not Base64. The fields above
                     // already hold the new values, and nothing is written.
                     byte[] buffer = Convert.FromBase64String(this._checkCodeData);
+                    Directory.CreateDirectory(Path.GetDirectoryName(checkCodeFilePath));
                     File.WriteAllBytes(checkCodeFilePath, buffer);     
                     // Image.FromFile keeps the file locked while the image lives. Writing the same
                     // name again throws IOException, which is caught below.

@@ -10,12 +10,15 @@ using MivoVik.WebBrowser;
 using MivoVik.RequestEntity;
 using ServerSide;
 using MivoVik.Service;
+using MivoVik.Common;
+using MivoVik.ManageCenter;
+using MivoVik.ResponseEntity;
 namespace MivoVik.WinUI
 {
     /// <summary>
     /// Form holding the fields of a sale listing; its listing id can only be set from outside.
     /// </summary>
-    public class frm_BrokerHousingSalesCommon : DevComponents.DotNetBar.Office2007Form
+    public partial class frm_BrokerHousingSalesCommon : DevComponents.DotNetBar.Office2007Form
     {
         /// <summary>
         /// Stays empty until strInfoId is assigned.
@@ -142,5 +145,63 @@ namespace MivoVik.WinUI
         private DevComponents.DotNetBar.LabelX labelX4;
         private DevComponents.DotNetBar.LabelX labelX5;
         private System.Windows.Forms.ListBox listBox1;
+
+        #region 构造函数
+        /// <summary>
+        /// 出售房源信息录入
+        /// </summary>
+        public frm_BrokerHousingSalesCommon()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        #region 事件
+        /// <summary>
+        /// 保存:标题为空时标红,不提交;否则在后台提交出售房源
+        /// </summary>
+        private void buttonX1_Click(object sender, EventArgs e)
+        {
+            bool blTitle = this.textBox1.Text.Trim().Length > 0;
+            this.highlighter.SetHighlightColor(this.textBox1, blTitle ? eHighlightColor.None : eHighlightColor.Red);
+            if (!blTitle || this.backgroundWorker.IsBusy)
+            {
+                return;
+            }
+            int iFloor;
+            decimal dArea, dPrice;
+            int.TryParse(this.textBox4.Text.Trim(), out iFloor);
+            decimal.TryParse(this.textBox5.Text.Trim(), out dArea);
+            decimal.TryParse(this.textBox6.Text.Trim(), out dPrice);
+            this.backgroundWorker.RunWorkerAsync(new PublishHousingEntity
+            {
+                InfoId = this.infoId,
+                uLoginName = UserManage.RetUserModel.uLoginName,
+                InfoTitle = this.textBox1.Text.Trim(),
+                HouseName = this.textBox2.Text.Trim(),
+                HouseAddress = this.textBox3.Text.Trim(),
+                HouseFloor = iFloor,
+                HouseBuildArea = dArea,
+                HouseSale_InfoPrice = dPrice,
+                HouseInfo_Memo = this.richTextBox1.Text
+            });
+        }
+
+        /// <summary>
+        /// 后台提交出售房源
+        /// </summary>
+        private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = new MyHouseInfo().MyHouseCommon((PublishHousingEntity)e.Argument, 0);
+        }
+
+        /// <summary>
+        /// 显示服务器的答复
+        /// </summary>
+        private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            DEMsgBox.ShowText(MsgInfo.ToolTipInfo, (string)e.Result);
+        }
+        #endregion
     }
 }

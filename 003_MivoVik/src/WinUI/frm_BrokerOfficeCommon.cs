@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Threading;
@@ -5,6 +6,10 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Validator;
+using MivoVik.Common;
+using MivoVik.ManageCenter;
+using MivoVik.ResponseEntity;
+using MivoVik.Service;
 
 namespace MivoVik.WinUI
 {
@@ -12,7 +17,7 @@ namespace MivoVik.WinUI
     /// Broker profile editing form. strInfoType and strInfoId must be set before it is shown, or
     /// strType and strInfoID stay null.
     /// </summary>
-    public class frm_BrokerOfficeCommon : Office2007Form
+    public partial class frm_BrokerOfficeCommon : Office2007Form
     {
         private IContainer components;
         private System.Windows.Forms.TextBox textBox1;
@@ -90,6 +95,15 @@ namespace MivoVik.WinUI
             set { strInfoID = value; }
         }
 
+        #region 构造函数
+        /// <summary>
+        /// 写字楼信息录入
+        /// </summary>
+        public frm_BrokerOfficeCommon()
+        {
+            InitializeComponent();
+        }
+        #endregion
 
         /// <summary>
         /// Blocks only the worker thread for 50 ms, so the UI stays responsive.
@@ -98,6 +112,56 @@ namespace MivoVik.WinUI
         {
             Thread.Sleep(50);
         }
+
+        #region 事件
+        /// <summary>
+        /// 保存:标题为空时标红,不提交;否则在后台提交写字楼信息
+        /// </summary>
+        private void buttonX1_Click(object sender, EventArgs e)
+        {
+            bool blTitle = this.textBox1.Text.Trim().Length > 0;
+            this.highlighter1.SetHighlightColor(this.textBox1, blTitle ? eHighlightColor.None : eHighlightColor.Red);
+            if (!blTitle || this.backgroundWorker2.IsBusy)
+            {
+                return;
+            }
+            int iFloor;
+            decimal dArea, dPrice;
+            int.TryParse(this.textBox4.Text.Trim(), out iFloor);
+            decimal.TryParse(this.textBox5.Text.Trim(), out dArea);
+            decimal.TryParse(this.textBox6.Text.Trim(), out dPrice);
+            this.backgroundWorker2.RunWorkerAsync(new PublishOfficeEntity
+            {
+                InfoId = this.strInfoID,
+                InfoType = this.strType,
+                uLoginName = UserManage.RetUserModel.uLoginName,
+                InfoTitle = this.textBox1.Text.Trim(),
+                HouseName = this.textBox2.Text.Trim(),
+                HouseAddress = this.textBox3.Text.Trim(),
+                HouseFloor = iFloor,
+                HouseBuildArea = dArea,
+                HouseSale_InfoPrice = this.radioButton1.Checked ? dPrice : 0,
+                HouseRental_Rent = this.radioButton2.Checked ? (int)dPrice : 0,
+                HouseInfo_Memo = this.richTextBox1.Text
+            });
+        }
+
+        /// <summary>
+        /// 后台提交写字楼信息
+        /// </summary>
+        private void backgroundWorker2_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = new MyHouseInfo().MyHouseCommon((PublishOfficeEntity)e.Argument, 1);
+        }
+
+        /// <summary>
+        /// 显示服务器的答复
+        /// </summary>
+        private void backgroundWorker2_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            DEMsgBox.ShowText(MsgInfo.ToolTipInfo, (string)e.Result);
+        }
+        #endregion
 
         /// <summary>
         /// Runs Startup once before the form type is first used.

@@ -4,14 +4,16 @@ namespace MivoVik.WinUI
     using DevComponents.DotNetBar.Controls;
     using DevComponents.DotNetBar.Validator;
     using MivoVik.Common;
+    using MivoVik.ManageCenter;
     using MivoVik.RequestEntity;
     using MivoVik.ResponseEntity;
     using MivoVik.Service;
+    using System;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
-    public class frm_BrokerShopCommon : Office2007Form
+    public partial class frm_BrokerShopCommon : Office2007Form
     {
         private IContainer components;
         /// <summary>
@@ -64,6 +66,64 @@ namespace MivoVik.WinUI
         private Label label18;
         private TextBox textBox9;
         private Label label19;
+
+        #region 构造函数
+        /// <summary>
+        /// 商铺信息录入
+        /// </summary>
+        public frm_BrokerShopCommon()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        #region 事件
+        /// <summary>
+        /// 保存:标题为空时标红,不提交;否则在后台提交商铺信息
+        /// </summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            bool blTitle = this.textBox1.Text.Trim().Length > 0;
+            this.highlighter.SetHighlightColor(this.textBox1, blTitle ? eHighlightColor.None : eHighlightColor.Red);
+            if (!blTitle || this.backgroundWorker.IsBusy)
+            {
+                return;
+            }
+            int iFloor;
+            decimal dArea, dPrice;
+            int.TryParse(this.textBox4.Text.Trim(), out iFloor);
+            decimal.TryParse(this.textBox5.Text.Trim(), out dArea);
+            decimal.TryParse(this.textBox6.Text.Trim(), out dPrice);
+            this.backgroundWorker.RunWorkerAsync(new PublishShopEntity
+            {
+                uLoginName = UserManage.RetUserModel.uLoginName,
+                InfoTitle = this.textBox1.Text.Trim(),
+                HouseName = this.textBox2.Text.Trim(),
+                HouseAddress = this.textBox3.Text.Trim(),
+                HouseFloor = iFloor,
+                HouseBuildArea = dArea,
+                HouseSale_InfoPrice = this.radioButton1.Checked ? dPrice : 0,
+                HouseRental_Rent = this.radioButton2.Checked ? (int)dPrice : 0,
+                HouseInfo_Memo = this.richTextBox.Text
+            });
+        }
+
+        /// <summary>
+        /// 后台提交商铺信息
+        /// </summary>
+        private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = new MyHouseInfo().MyHouseCommon((PublishShopEntity)e.Argument, 2);
+        }
+
+        /// <summary>
+        /// 显示服务器的答复
+        /// </summary>
+        private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            DEMsgBox.ShowText(MsgInfo.ToolTipInfo, (string)e.Result);
+        }
+        #endregion
 
         /// <summary>
         /// This runs once, before the first instance is created. If it throws, the

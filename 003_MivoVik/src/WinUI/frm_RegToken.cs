@@ -8,7 +8,7 @@ using DevComponents.DotNetBar.Validator;
 
 namespace MivoVik.WinUI
 {
-    public class frm_RegToken : Office2007Form
+    public partial class frm_RegToken : Office2007Form
     {
         private IContainer components;
         private System.Windows.Forms.Label label1;
@@ -19,6 +19,10 @@ namespace MivoVik.WinUI
         private System.Windows.Forms.ToolTip toolTip1;
         private StyleManager styleManager1;
 
+        public frm_RegToken()
+        {
+            InitializeComponent();
+        }
 
         /// <summary>
         /// Opens the registration page in the default browser. Process.Start throws Win32Exception

@@ -53,7 +53,14 @@ namespace MivoVik.WinUI
         {
            
             InitializeComponent();
+            //读取请求参数文件中的验证码文件名
+            XmlDocument doc = new XmlDocument();
+            doc.XmlResolver = null;
+            doc.LoadXml(File.ReadAllText(Path.Combine(System.Windows.Forms.Application.StartupPath, @"MivoVikBrokerBoss\" + this.Name + "\\requestinfo.xml")));
+            this._checkCodeFileName = doc.SelectSingleNode("/requestinfo/checkcodefilename").InnerText;
             // The worker starts inside the constructor, so DoWork begins before the form is shown.
+            // 先建立窗口句柄, 后台线程才能 BeginInvoke 显示图片
+            this.CreateHandle();
             this.checkCodeWorker.RunWorkerAsync();
         }
 
@@ -100,7 +107,8 @@ namespace MivoVik.WinUI
                 {
                     XmlDocument doc = new XmlDocument();
                     doc.XmlResolver = null;
-                    doc.Load(filePath);
+                    // 按文件读入(同 frm_AccountSave)
+                    doc.LoadXml(File.ReadAllText(filePath));
                     XmlNode node = doc.SelectSingleNode(@"/requestinfo");
                     XmlElement element1 = (XmlElement)node;
                     element1.SelectSingleNode("checkcode").InnerText = this.checkCodeTextBox.Text.Trim();
@@ -112,12 +120,12 @@ namespace MivoVik.WinUI
 
         private void openImageLinkLabel_MouseDown(object sender, MouseEventArgs e)
         {
-            Html.DOpenFile("file://" + Path.Combine(Application.StartupPath, @"MivoVikBrokerBoss\"
-                   + this.Name+"\\") + this._checkCodeFileName);
             // No code was entered on this path, so cancelling is the only way the worker loop
-            // stops.
+            // stops. 先取消并关闭, 打开图片失败(无关联程序)时窗体也不会留住
             this.checkCodeWorker.CancelAsync();
             this.Close();
+            Html.DOpenFile("file://" + Path.Combine(Application.StartupPath, @"MivoVikBrokerBoss\"
+                   + this.Name+"\\") + this._checkCodeFileName);
         }
 
         #endregion

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Collections;
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using MivoVik.Common;
 using MivoVik.RequestEntity;
@@ -20,13 +21,96 @@ namespace MivoVik.Service
             MivoVikSiteStart.Startup();
         }
 
+        /// <summary>
+        /// 通过经纪人服务登录:令牌为登录名、密码与当天日期的 MD5.成功时保存登录用户和账户接口用户;
+        /// 服务器拒绝时 errorMessage 为服务器给出的原因;通讯失败时记录日志并给出提示.
+        /// </summary>
+        public bool UserLogin(string loginName, string password, ref string errorMessage)
+        {
+            BaseRequestModelEx bmodelEx = new BaseRequestModelEx();
+            bmodelEx.strLoginName = loginName;
+            bmodelEx.strSendParamToken = DataValid.MD5(string.Format("=-={0}!@-@!{1}={2}=-="
+                                                         , loginName
+                                                         , password
+                                                         , DateTime.Now.ToString("yyyy-MM-dd")));
+
+            ArrayList loadParams = new ArrayList(1);
+            loadParams.Add(bmodelEx);
+
+            try
+            {
+                // 答复: [用户, 账户接口用户编号, 账户接口密码]
+                ArrayList objList;
+                using (IRemoteVisitor iremote = new MivoVik_MyHouseInfo(ServiceUrl.BorkerServiceUrl))
+                {
+                    objList = new RemoteVisitor(iremote).Visit<ArrayList>("userlogin", loadParams);
+                }
+                UserManage.RetUserModel = (UserEntity)objList[0];
+                YWTConst.YWTUser = new YWTUserInfo { userId = (int)objList[1], userPass = (string)objList[2] };
+                return true;
+            }
+            catch (System.Net.WebException innerEx)
+            {
+                FileCreate.WriteErrLog("远程通讯异常", innerEx);
+                errorMessage = string.Format("{0}", "与服务器通讯发生异常,请稍后再试.");
+                return false;
+            }
+            catch (Exception innerEx)
+            {
+                // 服务器拒绝登录时,RemoteVisitor 把其 SOAP 错误的 Message 作为异常文本
+                errorMessage = innerEx.Message;
+                return false;
+            }
+        }
     }
 
     public sealed class WebSite
     {
+        /// <summary>
+        /// 启动时加载的站点列表
+        /// </summary>
+        public static readonly List<WebSiteEntity> ListWebSite = new List<WebSiteEntity>();
+
         static WebSite()
         {
             MivoVikSiteStart.Startup();
+        }
+
+        /// <summary>
+        /// 从经纪人服务加载站点列表到 ListWebSite;失败时记录日志,errorMessage 为提示
+        /// </summary>
+        public void LoadWebSiteInfo(ref string errorMessage)
+        {
+            string userName = UserManage.RetUserModel.uLoginName;
+            string shareKey = UserManage.RetUserModel.uTokenNo;
+
+            BaseRequestModelEx bmodelEx = new BaseRequestModelEx();
+            bmodelEx.strLoginName = userName;
+            bmodelEx.strSendParamToken = DataValid.MD5(string.Format("=-={0}!@-@!{1}={2}=-="
+                                                         , userName
+                                                         , shareKey
+                                                         , DateTime.Now.ToString("yyyy-MM-dd")));
+            bmodelEx.strCityNo = UserManage.RetUserModel.uCityNo;
+            bmodelEx.strOperateKey = UserManage.RetUserModel.strUserCityNoKey;
+
+            ArrayList loadParams = new ArrayList(1);
+            loadParams.Add(bmodelEx);
+
+            try
+            {
+                List<WebSiteEntity> listSite;
+                using (IRemoteVisitor iremote = new MivoVik_MyHouseInfo(ServiceUrl.BorkerServiceUrl))
+                {
+                    listSite = new RemoteVisitor(iremote).Visit<List<WebSiteEntity>>("websitelist", loadParams);
+                }
+                ListWebSite.Clear();
+                ListWebSite.AddRange(listSite);
+            }
+            catch (Exception innerEx)
+            {
+                FileCreate.WriteErrLog("远程通讯异常", innerEx);
+                errorMessage = string.Format("{0}", "加载站点信息发生异常,请稍后再试.");
+            }
         }
     }
 
@@ -140,9 +224,52 @@ namespace MivoVik.Service
 
     public sealed class MyHouseInfo
     {
+        /// <summary>
+        /// 登录经纪人自己的房源,键为操作类型(0 住宅,1 写字楼,2 商铺).
+        /// 列:InfoId, InfoTitle, HouseName, Address, Price, Area, LastChangeTime
+        /// </summary>
+        public static readonly Dictionary<int, DataTable> MyHouseItems = new Dictionary<int, DataTable>();
+
         static MyHouseInfo()
         {
             MivoVikSiteStart.Startup();
+        }
+
+        /// <summary>
+        /// 从经纪人服务加载登录经纪人该类型的房源到 MyHouseItems;成功返回空串,否则返回提示
+        /// </summary>
+        public string InitMyHouseItems(int operateType)
+        {
+            string userName = UserManage.RetUserModel.uLoginName;
+            string shareKey = UserManage.RetUserModel.uTokenNo;
+
+            BaseRequestModelEx bmodelEx = new BaseRequestModelEx();
+            bmodelEx.strLoginName = userName;
+            bmodelEx.iOperateType = operateType;
+            bmodelEx.strSendParamToken = DataValid.MD5(string.Format("=-={0}!@-@!{1}={2}=-="
+                                                         , userName
+                                                         , shareKey
+                                                         , DateTime.Now.ToString("yyyy-MM-dd")));
+            bmodelEx.strOperateKey = UserManage.RetUserModel.strUserCityNoKey;
+
+            ArrayList loadParams = new ArrayList(1);
+            loadParams.Add(bmodelEx);
+
+            try
+            {
+                DataTable dtItems;
+                using (IRemoteVisitor iremote = new MivoVik_MyHouseInfo(ServiceUrl.BorkerServiceUrl))
+                {
+                    dtItems = new RemoteVisitor(iremote).Visit<DataTable>("myhouseitems", loadParams);
+                }
+                MyHouseItems[operateType] = dtItems;
+                return string.Empty;
+            }
+            catch (Exception innerEx)
+            {
+                FileCreate.WriteErrLog("远程通讯异常", innerEx);
+                return string.Format("{0}", "加载房源信息发生异常,请稍后再试.");
+            }
         }
 
         /// <summary>

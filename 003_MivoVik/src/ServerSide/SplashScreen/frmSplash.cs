@@ -4,13 +4,18 @@ using MivoVik.ManageCenter;
 
 namespace ServerSide.SplashScreen
 {
-    public class frmSplash : Form, ISplashForm
+    public partial class frmSplash : Form, ISplashForm
     {
         private IContainer components;
         private System.Windows.Forms.Label lbInfo;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
+
+        public frmSplash()
+        {
+            InitializeComponent();
+        }
 
         /// <summary>
         /// Sets the label text directly, so it must be called on the UI thread. WinForms throws or

@@ -1,9 +1,12 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using MivoVik.Common;
 using MivoVik.ManageCenter.DAL;
+using MivoVik.ResponseEntity;
 using MivoVik.Service;
 
 namespace MivoVik.WinUI.OurControl
@@ -141,6 +144,28 @@ namespace MivoVik.WinUI.OurControl
         private ButtonItem buttonItem22;
         private DevComponents.DotNetBar.Validator.Highlighter hLt_CheckNotice;
 
+        #region 构造函数
+        /// <summary>
+        /// 我的房源和发布站点两页
+        /// </summary>
+        public uc_BrokerHousingListExtended()
+        {
+            InitializeComponent();
+            this.myHouseInfo = new MyHouseInfo();
+        }
+        #endregion
+
+        #region 事件
+        /// <summary>
+        /// 加载时显示我的房源和站点
+        /// </summary>
+        private void uc_BrokerHousingListExtended_Load(object sender, EventArgs e)
+        {
+            RefreshTree(advTree1);
+            RefreshTree(advTree2);
+        }
+        #endregion
+
         /// <summary>
         /// Empty handler, so this menu item has no effect.
         /// </summary>
@@ -186,6 +211,35 @@ namespace MivoVik.WinUI.OurControl
         {
 
         }
+
+        #region 方法
+        /// <summary>
+        /// 重新加载给定的树:advTree1 重新从服务器取我的房源,advTree2 显示启动时加载的站点
+        /// </summary>
+        private void RefreshTree(DevComponents.AdvTree.AdvTree advTree)
+        {
+            advTree.Nodes.Clear();
+            if (advTree == this.advTree2)
+            {
+                foreach (WebSiteEntity site in WebSite.ListWebSite)
+                {
+                    advTree.Nodes.Add(site.strWebId, site.strWebSiteName);
+                }
+                return;
+            }
+            string strMsg = this.myHouseInfo.InitMyHouseItems(0);
+            if (strMsg.Length > 0)
+            {
+                DEMsgBox.ShowText(MsgInfo.ToolTipInfo, strMsg);
+                return;
+            }
+            foreach (DataRow row in MyHouseInfo.MyHouseItems[0].Rows)
+            {
+                advTree.Nodes.Add(row["InfoId"].ToString(), string.Format("{0}  {1}  {2}  价格:{3}  面积:{4}  {5}"
+                    , row["InfoTitle"], row["HouseName"], row["Address"], row["Price"], row["Area"], row["LastChangeTime"]));
+            }
+        }
+        #endregion
 
         /// <summary>
         /// Runs Startup once before this control type is first used.

@@ -8,11 +8,12 @@ namespace MivoVik.WinUI.OurControl
     using MivoVik.ResponseEntity;
     using MivoVik.Service;
     using MivoVik.WinUI;
+    using System;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
-    public class uc_BrokerOfficeList : UserControl
+    public partial class uc_BrokerOfficeList : UserControl
     {
         private BackgroundWorker backgroundWorker;
         private string searchCondition;
@@ -95,6 +96,32 @@ namespace MivoVik.WinUI.OurControl
         private DataGridViewLinkColumn linkColumn3;
         private DataGridViewLinkColumn linkColumn4;
         private DataGridViewLabelXColumn column18;
+
+        #region 构造函数
+        /// <summary>
+        /// 我的写字楼信息列表
+        /// </summary>
+        public uc_BrokerOfficeList()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        #region 事件
+        /// <summary>
+        /// 加载时和右键刷新时重新取我的写字楼信息
+        /// </summary>
+        private void menuItem1_Click(object sender, EventArgs e)
+        {
+            string strMsg = new MyHouseInfo().InitMyHouseItems(1);
+            if (strMsg.Length > 0)
+            {
+                DEMsgBox.ShowText(MsgInfo.ToolTipInfo, strMsg);
+                return;
+            }
+            this.dgvList1.DataSource = MyHouseInfo.MyHouseItems[1];
+        }
+        #endregion
 
         /// <summary>
         /// The runtime runs this once, before the first instance. Start-up is therefore done before

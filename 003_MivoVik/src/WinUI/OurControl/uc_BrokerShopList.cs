@@ -1,9 +1,12 @@
+using System;
 using System.ComponentModel;
+using System.Data;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using MivoVik.Common;
 using MivoVik.ManageCenter;
+using MivoVik.Service;
 using MivoVik.WinUI.Properties;
 namespace MivoVik.WinUI.OurControl
 {
@@ -112,5 +115,39 @@ namespace MivoVik.WinUI.OurControl
 
             InitializeComponent();
         }
+
+        #region 事件
+        /// <summary>
+        /// 加载时选中第一个筛选条件并显示我的商铺
+        /// </summary>
+        private void uc_BrokerShopList_Load(object sender, EventArgs e)
+        {
+            this.FormLoad();
+            this.searchButton1_Click(sender, e);
+        }
+
+        /// <summary>
+        /// 重新取我的商铺信息,只显示所选字段包含关键字的行
+        /// </summary>
+        private void searchButton1_Click(object sender, EventArgs e)
+        {
+            string strMsg = new MyHouseInfo().InitMyHouseItems(2);
+            if (strMsg.Length > 0)
+            {
+                DEMsgBox.ShowText(MsgInfo.ToolTipInfo, strMsg);
+                return;
+            }
+            string strColumn = new string[] { "InfoTitle", "HouseName", "Address" }[this.comboBox1.SelectedIndex];
+            DataTable dt = MyHouseInfo.MyHouseItems[2].Clone();
+            foreach (DataRow row in MyHouseInfo.MyHouseItems[2].Rows)
+            {
+                if (row[strColumn].ToString().Contains(this.textBox1.Text.Trim()))
+                {
+                    dt.ImportRow(row);
+                }
+            }
+            this.dataGridView1.DataSource = dt;
+        }
+        #endregion
     }
 }

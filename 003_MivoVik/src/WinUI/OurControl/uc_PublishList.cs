@@ -4,13 +4,15 @@ namespace MivoVik.WinUI.OurControl
     using DevComponents.DotNetBar.Controls;
     using MivoVik.Common;
     using MivoVik.ResponseEntity;
+    using MivoVik.Service;
+    using System;
     using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
-    public class uc_PublishList : UserControl
+    public partial class uc_PublishList : UserControl
     {
         /// <summary>
         /// The hashtable and the list each hold site data. Keep them in step whenever one of them
@@ -50,6 +52,32 @@ namespace MivoVik.WinUI.OurControl
         private ButtonItem menuItem9;
         private ButtonItem menuItem10;
         private ButtonItem menuItem11;
+
+        #region 构造函数
+        /// <summary>
+        /// 发布站点列表
+        /// </summary>
+        public uc_PublishList()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        #region 事件
+        /// <summary>
+        /// 加载时列出启动时加载的站点
+        /// </summary>
+        private void uc_PublishList_Load(object sender, EventArgs e)
+        {
+            this.webSites = WebSite.ListWebSite;
+            this.siteTable = new Hashtable();
+            foreach (WebSiteEntity site in this.webSites)
+            {
+                this.siteTable[site.strWebId] = site;
+                this.listView1.Items.Add(new ListViewItem(new string[] { site.strWebSiteName, site.WebSiteDomain, site.strWebSiteCity }));
+            }
+        }
+        #endregion
 
         /// <summary>
         /// The runtime runs this once, before the first instance is created. The shared start-up

@@ -11,7 +11,7 @@ namespace MivoVik.WinUI.OurControl
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
-    public class uc_PublishListExtended : UserControl
+    public partial class uc_PublishListExtended : UserControl
     {
         private Hashtable siteTable;
         private IContainer components;
@@ -36,6 +36,11 @@ namespace MivoVik.WinUI.OurControl
         private ColumnHeader columnHeader5;
         private ColumnHeader columnHeader6;
         private BackgroundWorker backgroundWorker;
+
+        public uc_PublishListExtended()
+        {
+            InitializeComponent();
+        }
 
         /// <summary>
         /// The runtime runs this once, before first use. Start-up comes before the list, menu and

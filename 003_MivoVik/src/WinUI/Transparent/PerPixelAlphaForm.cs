@@ -16,6 +16,16 @@ namespace MivoVik.WinUI.Transparent
             this.SetBitmap(bitmap, System.Byte.MaxValue);
         }
 
+        /// <summary>
+        /// 以给定的透明度(0-255)显示位图, 窗体大小随位图
+        /// </summary>
+        public void SetBitmap(System.Drawing.Bitmap bitmap, byte opacity)
+        {
+            this.BackgroundImage = bitmap;
+            this.ClientSize = bitmap.Size;
+            this.Opacity = opacity / 255d;
+        }
+
         protected override System.Windows.Forms.CreateParams CreateParams
         {
             get
