@@ -295,8 +295,16 @@ namespace MivoVik.Tests
         {
             frm_Browser browser = new frm_Browser();
             Host(browser);
+            SuperTabControl tabs = Field<SuperTabControl>(browser, "tabControl");
+            ComboBox cmbUrl = Field<ComboBox>(browser, "cmbUrl");
+            cmbUrl.Text = "  ";
+            PressEnter(cmbUrl);
+            Assert.Empty(tabs.TabPages);
             Assert.Null(browser.WindowManager.ActiveBrowser);
-            Assert.Same(browser.WindowManager.Open("about:blank"), browser.WindowManager.ActiveBrowser);
+            cmbUrl.Text = "about:blank";
+            PressEnter(cmbUrl);
+            Assert.Equal("about:blank", Assert.Single(tabs.TabPages.Cast<TabPage>()).Text);
+            Assert.Same(tabs.TabPages[0].Controls[0], browser.WindowManager.ActiveBrowser);
 
             SuperTabControl tabControl = new SuperTabControl();
             Host(tabControl);
@@ -411,6 +419,14 @@ namespace MivoVik.Tests
             {
                 Application.ThreadException -= handler;
             }
+        }
+
+        /// <summary>
+        /// 在控件上按下回车键
+        /// </summary>
+        private static void PressEnter(Control control)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(Keys.Enter) });
         }
 
         /// <summary>

@@ -44,6 +44,7 @@ namespace MivoVik.WebBrowser
             // cmbUrl
             // 
             this.cmbUrl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.cmbUrl.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cmbUrl_KeyDown);
             // 
             // lblTitle
             // 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using MivoVik.Common;
 
 namespace MivoVik.WebBrowser
 {
@@ -51,6 +52,17 @@ namespace MivoVik.WebBrowser
         void btn_Close_Click(object sender, EventArgs e)
         {
 
+        }
+
+        /// <summary>
+        /// 网址栏回车:新建标签页打开输入的网址,空白不处理
+        /// </summary>
+        void cmbUrl_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter && !this.cmbUrl.Text.IsNullOrBlank())
+            {
+                this.WindowManager.Open(this.cmbUrl.Text.Trim());
+            }
         }
 
    
