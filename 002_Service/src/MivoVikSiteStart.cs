@@ -3,6 +3,7 @@ using System.Text;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 
 
 	public partial class MivoVikSiteStart
@@ -95,7 +96,9 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Every service class calls this from its static constructor. If it throws, the runtime
         /// raises a TypeInitializationException, and later use of that class also fails.
+        /// Synchronized, so static constructors on two threads load the runtime only once.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static void Startup()
         {
             if (!started)

@@ -131,9 +131,11 @@ namespace MivoVik.WinUI
                     byte[] buffer = Convert.FromBase64String(this._checkCodeData);
                     Directory.CreateDirectory(Path.GetDirectoryName(checkCodeFilePath));
                     File.WriteAllBytes(checkCodeFilePath, buffer);     
-                    // Image.FromFile keeps the file locked while the image lives. Writing the same
-                    // name again throws IOException, which is caught below.
-                    this.checkCodeImageLabel.Image = Image.FromFile(checkCodeFilePath);
+                    // The image is made from the bytes in memory, so the file is not locked and the
+                    // same name can be written again; the previous image is released.
+                    Image oldImage = this.checkCodeImageLabel.Image;
+                    this.checkCodeImageLabel.Image = Image.FromStream(new MemoryStream(buffer));
+                    if (oldImage != null) oldImage.Dispose();
                 }
                 else
                 {

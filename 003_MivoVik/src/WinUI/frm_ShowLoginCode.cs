@@ -72,12 +72,13 @@ namespace MivoVik.WinUI
             // Cleared so the wait loop below runs until okButton_Click sets a code.
             this._checkCode = "";
             // The image swap is marshalled to the UI thread. The previous image is kept in
-            // _checkCodeObject.
+            // _checkCodeObject. The file is read into memory, so it is not held open and the next
+            // code can overwrite it.
             this.checkCodePictureBox.BeginInvoke(new MethodInvoker(delegate
             {
                 this._checkCodeObject = this.checkCodePictureBox.Image;
-                this.checkCodePictureBox.Image = Image.FromFile(Path.Combine(System.Windows.Forms.Application.StartupPath, @"MivoVikBrokerBoss\"
-                   + this.Name + "\\" + this._checkCodeFileName));
+                this.checkCodePictureBox.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(Path.Combine(System.Windows.Forms.Application.StartupPath, @"MivoVikBrokerBoss\"
+                   + this.Name + "\\" + this._checkCodeFileName))));
             }), null);
             // Polls once per second. It ends only when a non-blank code is set or CancelAsync is
             // called.

@@ -99,14 +99,14 @@ namespace MivoVik.WinUI.OurControl
                     try
                     {
                         Random random = new Random();
-                        if (!File.Exists(YWTConst.PicDataDir))
+                        if (!Directory.Exists(YWTConst.PicDataDir))
                         {
                             // CreateDirectory does nothing if the directory already exists.
                             Directory.CreateDirectory(YWTConst.PicDataDir);
                         }
                         else
                         {
-                            Directory.Delete(YWTConst.PicDataDir);
+                            Directory.Delete(YWTConst.PicDataDir, true);
                             Directory.CreateDirectory(YWTConst.PicDataDir);
                         }
                         string extension = Path.GetExtension(this.openFileDialog.FileName);
@@ -115,9 +115,6 @@ namespace MivoVik.WinUI.OurControl
                         string fileName = random.NextDouble() + "" + DateTimeTools.getTime(DateTime.Now) + extension;
                         string filePath = Path.Combine(YWTConst.PicDataDir, fileName);
                         File.Copy(this.openFileDialog.FileName, filePath, true);
-                        // The copy, not the user's original, is loaded. The copy stays locked
-                        // while it is shown.
-                        this.cardPictureBox.Image = Image.FromFile(filePath);
                         if ((filePath != null) && (filePath != ""))
                         {
                             // File.Copy with overwrite throws UnauthorizedAccessException on a
@@ -130,11 +127,17 @@ namespace MivoVik.WinUI.OurControl
                             // Temp image folder.
                             File.Copy(filePath, Path.Combine(Application.StartupPath, @"MivoVikBrokerBoss\信息资料\Temp\"+ YWTConst.YWTUser.userId + @"\image\" + this.cardFileNameTextBox.Text.Trim()), true);
                         }
+                        // The copy, not the user's original, is shown, and only once the target copy
+                        // above has succeeded. It is read into memory, so no copy stays locked, and
+                        // the previous picture is released.
+                        Image oldImage = this.cardPictureBox.Image;
+                        this.cardPictureBox.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(filePath)));
+                        if (oldImage != null) oldImage.Dispose();
                     }
                     catch (Exception ex)
                     {
-                        // Failures are logged only; no message reaches the user, and earlier
-                        // copies stay on disk.
+                        // Failures are logged only; no message reaches the user, and the picture
+                        // shown stays as it was.
                         MivoVikSiteStart.SystemLog(this.Name, ex.Message + "," + ex.StackTrace, "修改名片时", UIFunc.ErrLogPath);
                         HLog.Debug(ex.ToString());
                     }
