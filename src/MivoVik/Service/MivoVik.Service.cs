@@ -157,19 +157,19 @@ namespace MivoVik.Service
             {
                 case PublishOperateType.Housing:
                     var HQuery = DataValid.ConvertEntity<QueryHousingMarketRequestEntity>(QueryModel);
-                    bmodelEx.iOperateType = 0;
+                    bmodelEx.iOperateType = (int)PublishOperateType.Housing;
                     loadParams.Add(bmodelEx);
                     loadParams.Add(HQuery);
                     break;
                 case PublishOperateType.Office:
                     var OQuery = DataValid.ConvertEntity<QueryOfficeMarketRequestEntity>(QueryModel);
-                    bmodelEx.iOperateType = 1;
+                    bmodelEx.iOperateType = (int)PublishOperateType.Office;
                     loadParams.Add(bmodelEx);
                     loadParams.Add(OQuery);
                     break;
                 case PublishOperateType.Shop:
                     var SQuery = DataValid.ConvertEntity<QueryShopMarketRequestEntity>(QueryModel);
-                    bmodelEx.iOperateType = 2;
+                    bmodelEx.iOperateType = (int)PublishOperateType.Shop;
                     loadParams.Add(bmodelEx);
                     loadParams.Add(SQuery);
                     break;
@@ -197,14 +197,12 @@ namespace MivoVik.Service
                 }
                 else if (string.Compare(tmpResult.strTipMsg, "1", true) == 0)
                 {
-                    DataTable Resultdt = new DataTable();
                     System.Collections.ArrayList objList = tmpResult.obj;
                     //--返回总的记录数.
                     outTotalRow = objList[0];
                     // If the second element is not a DataTable, 'as' yields null, so a success
                     // reply can still return null with an empty tipMsg.
-                    Resultdt = objList[1] as DataTable;
-                    return Resultdt;
+                    return objList[1] as DataTable;
                 }
                 else
                 {
@@ -300,20 +298,20 @@ namespace MivoVik.Service
             // server.
             switch (operateType)
             {
-                case 0:
-                    var model1 = DataValid.ConvertEntity<HousingCommonRequestModel>(ucModel);
+                case (int)PublishOperateType.Housing:
+                    var housingModel = DataValid.ConvertEntity<HousingCommonRequestModel>(ucModel);
                     loadParams.Add(bmodelEx);
-                    loadParams.Add(model1);
+                    loadParams.Add(housingModel);
                     break;
-                case 1:
-                    var model2 = DataValid.ConvertEntity<OfficeCommonRequestModel>(ucModel);
+                case (int)PublishOperateType.Office:
+                    var officeModel = DataValid.ConvertEntity<OfficeCommonRequestModel>(ucModel);
                     loadParams.Add(bmodelEx);
-                    loadParams.Add(model2);
+                    loadParams.Add(officeModel);
                     break;
-                case 2:
-                    var model3 = DataValid.ConvertEntity<ShopCommonRequestModel>(ucModel);
+                case (int)PublishOperateType.Shop:
+                    var shopModel = DataValid.ConvertEntity<ShopCommonRequestModel>(ucModel);
                     loadParams.Add(bmodelEx);
-                    loadParams.Add(model3);
+                    loadParams.Add(shopModel);
                     break;
                 default:
                     return string.Format("{0}", "操作指令不正确.");
