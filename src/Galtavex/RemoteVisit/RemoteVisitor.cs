@@ -50,12 +50,12 @@ namespace Galtavex.RemoteVisit
 		{
 			try
 			{
-				byte[] array = this.Visit();
+				byte[] replyBytes = this.Visit();
 				if (this.byteZip)
 				{
-					return SerializeHelper.DeserializeByZipByte<T>(array);
+					return SerializeHelper.DeserializeByZipByte<T>(replyBytes);
 				}
-				return SerializeHelper.Deserialize<T>(array);
+				return SerializeHelper.Deserialize<T>(replyBytes);
 			}
 			catch (Exception ex)
 			{
@@ -71,12 +71,12 @@ namespace Galtavex.RemoteVisit
 		{
 			try
 			{
-				byte[] array = this.Visit(name, args);
+				byte[] replyBytes = this.Visit(name, args);
 				if (this.byteZip)
 				{
-					return SerializeHelper.DeserializeByZipByte<T>(array);
+					return SerializeHelper.DeserializeByZipByte<T>(replyBytes);
 				}
-				return SerializeHelper.Deserialize<T>(array);
+				return SerializeHelper.Deserialize<T>(replyBytes);
 			}
 			catch (Exception ex)
 			{
@@ -94,12 +94,12 @@ namespace Galtavex.RemoteVisit
 			{
 				this.flagName = name;
 				this.paramByte = SerializeHelper.Serialize(arg);
-				byte[] array = this.visitor.VisitorCall(this.flagName, this.paramByte);
+				byte[] replyBytes = this.visitor.VisitorCall(this.flagName, this.paramByte);
 				if (this.byteZip)
 				{
-					return SerializeHelper.DeserializeByZipByte<T>(array);
+					return SerializeHelper.DeserializeByZipByte<T>(replyBytes);
 				}
-				return SerializeHelper.Deserialize<T>(array);
+				return SerializeHelper.Deserialize<T>(replyBytes);
 			}
 			catch (Exception ex)
 			{
@@ -115,12 +115,12 @@ namespace Galtavex.RemoteVisit
 		{
 			try
 			{
-				byte[] array = this.Visit(name, args);
+				byte[] replyBytes = this.Visit(name, args);
 				if (this.byteZip)
 				{
-					return SerializeHelper.DeserializeByZipByte<T>(array);
+					return SerializeHelper.DeserializeByZipByte<T>(replyBytes);
 				}
-				return SerializeHelper.Deserialize<T>(array);
+				return SerializeHelper.Deserialize<T>(replyBytes);
 			}
 			catch (Exception ex)
 			{

@@ -63,8 +63,7 @@ namespace MivoVik.ResponseEntity
         private string _housedecoration;
         private string _housetoward;
         /// <summary>
-        /// Key flag is an int, not a bool; the shown code puts no limit on it, so any int can be
-        /// stored.
+        /// Key flag is an int, not a bool; nothing limits it, so any int can be stored.
         /// </summary>
         private int _havehousekey;
         private string _housesale_infopriceterm;
@@ -120,7 +119,7 @@ namespace MivoVik.ResponseEntity
         private string _housepic_fivepath;
         private string _housepic_sixpath;
         /// <summary>
-        /// Amenity fields are free text; the shown code gives them no fixed set of values.
+        /// Amenity fields are free text with no fixed set of values.
         /// </summary>
         private string _househeating;
         private string _housekitchen;

@@ -37,12 +37,12 @@ namespace MivoVik.WebBrowser
         /// </summary>
         private void webBrowser_Navigated(object sender, System.Windows.Forms.WebBrowserNavigatedEventArgs e)
         {
-            this.Ol111O1OOl0OOO11();
+            this.ReportCurrentUrl();
         }
 
         private void webBrowser_DocumentCompleted(object sender, System.Windows.Forms.WebBrowserDocumentCompletedEventArgs e)
         {
-            this.Ol111O1OOl0OOO11();
+            this.ReportCurrentUrl();
         }
 
         #endregion
@@ -52,7 +52,7 @@ namespace MivoVik.WebBrowser
         /// <summary>
         /// 通过 chanage 报告浏览器当前的网址
         /// </summary>
-        private void Ol111O1OOl0OOO11()
+        private void ReportCurrentUrl()
         {
             if (this.chanage != null)
             {

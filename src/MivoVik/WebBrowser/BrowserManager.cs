@@ -34,8 +34,7 @@ namespace MivoVik.WebBrowser
             {
                 if (_tabControl.SelectedTab != null)
                 {
-                    var browserTab = (ExtendWebBrowser)_tabControl.SelectedTab;
-                    return browserTab;
+                    return (ExtendWebBrowser)_tabControl.SelectedTab;
                 }
                 return null;
             }

@@ -66,8 +66,7 @@ namespace MivoVik.WebBrowserEx
             {
                 if (_tabControl.SelectedTab != null)
                 {
-                    var browserTab = (ExtendWebBrowser)_tabControl.SelectedTab;
-                    return browserTab;
+                    return (ExtendWebBrowser)_tabControl.SelectedTab;
                 }
                 return null;
             }

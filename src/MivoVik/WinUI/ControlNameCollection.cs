@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace MivoVik.WinUI
 {
     /// <summary>
-    /// 执行的消息
+    /// 主窗口内嵌页面的控件名称
     /// </summary>
     public sealed class ControlNameCollection
     {

@@ -5,6 +5,7 @@ using System.Net;
 using System.Windows.Forms;
 using System.Xml;
 using MivoVik.Service;
+using MivoVik.ResponseEntity;
 
 namespace MivoVik.WinUI
 {
@@ -30,8 +31,7 @@ namespace MivoVik.WinUI
             {
                 IAutoUpdater iAutoUpdater = new AutoUpdater();
 
-                object obj = false;
-                iAutoUpdater.Update(obj);
+                iAutoUpdater.Update(false);
             }
             #region 异常信息
             catch (WebException)//检查升级文件出错时
@@ -110,7 +110,7 @@ namespace MivoVik.WinUI
 
                     MivoVik.ManageCenter.Splasher.Status = "正在初始化系统信息...";
 
-                    new MyHouseInfo().InitMyHouseItems(0);
+                    new MyHouseInfo().InitMyHouseItems((int)PublishOperateType.Housing);
                     System.Threading.Thread.Sleep(200);
 
                     MivoVik.ManageCenter.Splasher.Status = "加载完成,欢迎您使用牵房软件.";

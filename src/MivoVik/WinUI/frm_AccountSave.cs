@@ -87,10 +87,9 @@ namespace MivoVik.WinUI
                 doc.LoadXml(File.ReadAllText(filePath));
                 // This expects a requestinfo root with checkcode and checkcodefilename children. A
                 // missing node throws here, before SaveAccountData runs.
-                XmlNode node = doc.SelectSingleNode(@"/requestinfo");
-                XmlElement element1 = (XmlElement)node;
-                element1.SelectSingleNode("checkcode").InnerText = this.checkCodeTextBox.Text.Trim();
-                element1.SelectSingleNode("checkcodefilename").InnerText = this._checkCodeFileName;
+                XmlNode requestInfo = doc.SelectSingleNode(@"/requestinfo");
+                requestInfo.SelectSingleNode("checkcode").InnerText = this.checkCodeTextBox.Text.Trim();
+                requestInfo.SelectSingleNode("checkcodefilename").InnerText = this._checkCodeFileName;
                 doc.Save(filePath);
             }
 

@@ -192,7 +192,7 @@ namespace MivoVik.WinUI
         /// </summary>
         private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            e.Result = new MyHouseInfo().MyHouseCommon((PublishHousingEntity)e.Argument, 0);
+            e.Result = new MyHouseInfo().MyHouseCommon((PublishHousingEntity)e.Argument, (int)PublishOperateType.Housing);
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ using MivoVik.Service;
 namespace MivoVik.WinUI
 {
     /// <summary>
-    /// Broker profile editing form. strInfoType and strInfoId must be set before it is shown, or
+    /// Office listing form (写字楼信息). strInfoType and strInfoId must be set before it is shown, or
     /// strType and strInfoID stay null.
     /// </summary>
     public partial class frm_BrokerOfficeCommon : Office2007Form
@@ -151,7 +151,7 @@ namespace MivoVik.WinUI
         /// </summary>
         private void backgroundWorker2_DoWork(object sender, DoWorkEventArgs e)
         {
-            e.Result = new MyHouseInfo().MyHouseCommon((PublishOfficeEntity)e.Argument, 1);
+            e.Result = new MyHouseInfo().MyHouseCommon((PublishOfficeEntity)e.Argument, (int)PublishOperateType.Office);
         }
 
         /// <summary>

@@ -113,7 +113,7 @@ namespace MivoVik.WinUI
         /// </summary>
         private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            e.Result = new MyHouseInfo().MyHouseCommon((PublishShopEntity)e.Argument, 2);
+            e.Result = new MyHouseInfo().MyHouseCommon((PublishShopEntity)e.Argument, (int)PublishOperateType.Shop);
         }
 
         /// <summary>

@@ -110,9 +110,8 @@ namespace MivoVik.WinUI
                     doc.XmlResolver = null;
                     // 按文件读入(同 frm_AccountSave)
                     doc.LoadXml(File.ReadAllText(filePath));
-                    XmlNode node = doc.SelectSingleNode(@"/requestinfo");
-                    XmlElement element1 = (XmlElement)node;
-                    element1.SelectSingleNode("checkcode").InnerText = this.checkCodeTextBox.Text.Trim();
+                    XmlNode requestInfo = doc.SelectSingleNode(@"/requestinfo");
+                    requestInfo.SelectSingleNode("checkcode").InnerText = this.checkCodeTextBox.Text.Trim();
                     doc.Save(filePath);
                 }
                 this.Close();

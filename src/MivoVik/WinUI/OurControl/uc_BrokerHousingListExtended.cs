@@ -227,13 +227,13 @@ namespace MivoVik.WinUI.OurControl
                 }
                 return;
             }
-            string strMsg = this.myHouseInfo.InitMyHouseItems(0);
+            string strMsg = this.myHouseInfo.InitMyHouseItems((int)PublishOperateType.Housing);
             if (strMsg.Length > 0)
             {
                 DEMsgBox.ShowText(MsgInfo.ToolTipInfo, strMsg);
                 return;
             }
-            foreach (DataRow row in MyHouseInfo.MyHouseItems[0].Rows)
+            foreach (DataRow row in MyHouseInfo.MyHouseItems[(int)PublishOperateType.Housing].Rows)
             {
                 advTree.Nodes.Add(row["InfoId"].ToString(), string.Format("{0}  {1}  {2}  价格:{3}  面积:{4}  {5}"
                     , row["InfoTitle"], row["HouseName"], row["Address"], row["Price"], row["Area"], row["LastChangeTime"]));

@@ -113,13 +113,13 @@ namespace MivoVik.WinUI.OurControl
         /// </summary>
         private void menuItem1_Click(object sender, EventArgs e)
         {
-            string strMsg = new MyHouseInfo().InitMyHouseItems(1);
+            string strMsg = new MyHouseInfo().InitMyHouseItems((int)PublishOperateType.Office);
             if (strMsg.Length > 0)
             {
                 DEMsgBox.ShowText(MsgInfo.ToolTipInfo, strMsg);
                 return;
             }
-            this.dgvList1.DataSource = MyHouseInfo.MyHouseItems[1];
+            this.dgvList1.DataSource = MyHouseInfo.MyHouseItems[(int)PublishOperateType.Office];
         }
         #endregion
 

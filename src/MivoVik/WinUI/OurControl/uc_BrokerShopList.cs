@@ -7,6 +7,7 @@ using DevComponents.DotNetBar.Controls;
 using MivoVik.Common;
 using MivoVik.ManageCenter;
 using MivoVik.Service;
+using MivoVik.ResponseEntity;
 using MivoVik.WinUI.Properties;
 namespace MivoVik.WinUI.OurControl
 {
@@ -131,15 +132,15 @@ namespace MivoVik.WinUI.OurControl
         /// </summary>
         private void searchButton1_Click(object sender, EventArgs e)
         {
-            string strMsg = new MyHouseInfo().InitMyHouseItems(2);
+            string strMsg = new MyHouseInfo().InitMyHouseItems((int)PublishOperateType.Shop);
             if (strMsg.Length > 0)
             {
                 DEMsgBox.ShowText(MsgInfo.ToolTipInfo, strMsg);
                 return;
             }
             string strColumn = new string[] { "InfoTitle", "HouseName", "Address" }[this.comboBox1.SelectedIndex];
-            DataTable dt = MyHouseInfo.MyHouseItems[2].Clone();
-            foreach (DataRow row in MyHouseInfo.MyHouseItems[2].Rows)
+            DataTable dt = MyHouseInfo.MyHouseItems[(int)PublishOperateType.Shop].Clone();
+            foreach (DataRow row in MyHouseInfo.MyHouseItems[(int)PublishOperateType.Shop].Rows)
             {
                 if (row[strColumn].ToString().Contains(this.textBox1.Text.Trim()))
                 {
