@@ -14,7 +14,7 @@ using Xunit;
 namespace MivoVik.Tests
 {
     /// <summary>
-    /// 市场查询、保存房源、经纪人列表和发布站点列表(J4 J5 J6 J14)
+    /// 市场查询、保存房源、经纪人列表和发布站点列表
     /// </summary>
     [Collection("MivoVik")]
     public class ListingTests

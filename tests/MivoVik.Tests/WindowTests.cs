@@ -28,7 +28,7 @@ using Xunit;
 namespace MivoVik.Tests
 {
     /// <summary>
-    /// 启动、登录、主窗口与各窗体(J1 J2 J3 J7 J8 J9 J10 J11 J12 J15)
+    /// 启动、登录、主窗口与各窗体
     /// </summary>
     [Collection("MivoVik")]
     public class WindowTests : IDisposable
@@ -52,7 +52,7 @@ namespace MivoVik.Tests
         #region 测试
 
         [Fact]
-        public void J1_SecondCopyIsRefused()
+        public void SecondCopyIsRefused()
         {
             MethodInfo running = programType.GetMethod("RunningInstance", BindingFlags.NonPublic | BindingFlags.Static);
             Assert.True((bool)running.Invoke(null, null));
@@ -71,7 +71,7 @@ namespace MivoVik.Tests
         }
 
         [Fact]
-        public void J1_StartStepsShowOnSplashAndLoadSitesAndItems()
+        public void StartStepsShowOnSplashAndLoadSitesAndItems()
         {
             SignIn();
             string errorMessage = string.Empty;
@@ -96,7 +96,7 @@ namespace MivoVik.Tests
         }
 
         [Fact]
-        public void J2_RightPasswordSignsInAndClosesWithOk()
+        public void RightPasswordSignsInAndClosesWithOk()
         {
             UserManage.RetUserModel = null;
             frm_Login login = OpenLogin(StubServerFixture.LoginName, StubServerFixture.Password);
@@ -106,7 +106,7 @@ namespace MivoVik.Tests
         }
 
         [Fact]
-        public void J2_WrongPasswordShowsServerReasonAndStays()
+        public void WrongPasswordShowsServerReasonAndStays()
         {
             string errorMessage = string.Empty;
             Assert.False(new ClientUser().UserLogin(StubServerFixture.LoginName, "wrong", ref errorMessage));
@@ -119,7 +119,7 @@ namespace MivoVik.Tests
         }
 
         [Fact]
-        public void J2_EmptyPasswordIsMarkedAndNothingSent()
+        public void EmptyPasswordIsMarkedAndNothingSent()
         {
             frm_Login login = OpenLogin(StubServerFixture.LoginName, " ");
             Highlighter highlighter = Field<Highlighter>(login, "highlighter");
@@ -129,7 +129,7 @@ namespace MivoVik.Tests
         }
 
         [Fact]
-        public void J3_MainWindowShowsEachScreenByNameAndOpensMenuForms()
+        public void MainWindowShowsEachScreenByNameAndOpensMenuForms()
         {
             SignIn();
             frm_Main main = new frm_Main();
@@ -172,7 +172,7 @@ namespace MivoVik.Tests
         }
 
         [Fact]
-        public void J7_RefreshShowsServerImageAndSaveWritesRequestAndSetting()
+        public void RefreshShowsServerImageAndSaveWritesRequestAndSetting()
         {
             string strRequestFile = ProgramFile(@"MivoVikBrokerBoss\frm_AccountSave\requestinfo.xml");
             File.WriteAllText(strRequestFile, "<requestinfo><checkcode/><checkcodefilename/></requestinfo>");
@@ -193,7 +193,7 @@ namespace MivoVik.Tests
         }
 
         [Fact]
-        public void J7_CheckCodeNameOutsideFolderIsRefusedAndLogged()
+        public void CheckCodeNameOutsideFolderIsRefusedAndLogged()
         {
             string strName = "../" + Guid.NewGuid().ToString("N") + ".png";
             string strApiDir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "mivovik-api")).FullName;
@@ -216,7 +216,7 @@ namespace MivoVik.Tests
         }
 
         [Fact]
-        public void J8_BlankCodeKeepsFormAndCodeIsWritten()
+        public void BlankCodeKeepsFormAndCodeIsWritten()
         {
             frm_ShowLoginCode form = OpenCheckCode();
             PictureBox picture = Field<PictureBox>(form, "checkCodePictureBox");
@@ -234,7 +234,7 @@ namespace MivoVik.Tests
         }
 
         [Fact]
-        public void J8_OpenImageLinkCancelsAndCloses()
+        public void OpenImageLinkCancelsAndCloses()
         {
             frm_ShowLoginCode form = OpenCheckCode();
             BackgroundWorker worker = Field<BackgroundWorker>(form, "checkCodeWorker");
@@ -244,7 +244,7 @@ namespace MivoVik.Tests
         }
 
         [Fact]
-        public void J9_ChangeCardCopiesAndShowsPickedPicture()
+        public void ChangeCardCopiesAndShowsPickedPicture()
         {
             YWTConst.YWTUser = new YWTUserInfo { userId = 1001, userPass = "ywt-demo" };
             string strPicture = Path.Combine(Path.GetTempPath(), "mivovik-card.png");
@@ -262,7 +262,7 @@ namespace MivoVik.Tests
         }
 
         [Fact]
-        public void J10_SysSetShowsStoredSettings()
+        public void SysSetShowsStoredSettings()
         {
             try
             {
@@ -280,7 +280,7 @@ namespace MivoVik.Tests
         }
 
         [Fact]
-        public void J11_NavigationReportsAddressThroughChanage()
+        public void NavigationReportsAddressThroughChanage()
         {
             BrowserControl browserControl = new BrowserControl();
             Host(browserControl);
@@ -291,7 +291,7 @@ namespace MivoVik.Tests
         }
 
         [Fact]
-        public void J11_NavigationStateFollowsFrontBrowser()
+        public void NavigationStateFollowsFrontBrowser()
         {
             frm_Browser browser = new frm_Browser();
             Host(browser);
@@ -322,7 +322,7 @@ namespace MivoVik.Tests
         }
 
         [Fact]
-        public void J12_LoadingFormsOpenWithControlsAndBitmapShowsAtOpacity()
+        public void LoadingFormsOpenWithControlsAndBitmapShowsAtOpacity()
         {
             foreach (Form form in new Form[] { new DataLoading(), new UpdateCityItems(), new frm_Popu() })
             {
@@ -343,7 +343,7 @@ namespace MivoVik.Tests
         }
 
         [Fact]
-        public void J15_RegistrationLinkOpensFormAndLabelFailureIsLogged()
+        public void RegistrationLinkOpensFormAndLabelFailureIsLogged()
         {
             frm_Login login = new frm_Login();
             login.Show();
